@@ -18,11 +18,11 @@ class MainForm:Form
 	protected override void OnPaint(PaintEventArgs pe)
 	{
 		Graphics graph=pe.Graphics;
-		int offsetX=0;
+		int offset=0;
 		foreach(Image image in myArray)
 		{
-		          graph.DrawImage(image,new Point(1+offsetX,1+offsetX));
-		          offsetX+=30;
+		          graph.DrawImage(image,new Point(1+offset,1+offset));
+		          offset+=30;
 		}
 	}	
 	public static void Main(string[] args)
